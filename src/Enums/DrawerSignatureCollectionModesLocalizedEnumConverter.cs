@@ -1,0 +1,9 @@
+namespace ToolControlSystem.Enums
+{
+    public class DrawerSignatureCollectionModesLocalizedEnumConverter : LocalizedEnumConverter
+    {
+        public DrawerSignatureCollectionModesLocalizedEnumConverter() : base(typeof(DrawerSignatureCollectionModes))
+        {
+        }
+    }
+}

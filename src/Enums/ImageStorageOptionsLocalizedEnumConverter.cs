@@ -1,0 +1,9 @@
+namespace ToolControlSystem.Enums
+{
+    public class ImageStorageOptionsLocalizedEnumConverter : LocalizedEnumConverter
+    {
+        public ImageStorageOptionsLocalizedEnumConverter() : base(typeof(ImageStorageOptions))
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ToolControlSystem.Enums
+{
+    public class IssuedToolLockOutModeLocalizedEnumConverter : LocalizedEnumConverter
+    {
+        public IssuedToolLockOutModeLocalizedEnumConverter() : base(typeof(IssuedToolLockOutMode))
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ToolControlSystem.Enums
+{
+    public class LanguagesLocalizedEnumConverter : LocalizedEnumConverter
+    {
+        public LanguagesLocalizedEnumConverter() : base(typeof(Languages))
+        {
+        }
+    }
+}

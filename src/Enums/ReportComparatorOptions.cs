@@ -1,0 +1,11 @@
+namespace ToolControlSystem.Enums
+{
+    public enum ReportComparatorOptions
+    {
+        Equal,
+        GreaterThan,
+        GreaterThanOrEqual,
+        LessThan,
+        LessThanOrEqual,
+    }
+}

@@ -1,0 +1,10 @@
+namespace ToolControlSystem.Interfaces
+{
+    /// <summary>
+    /// An object shown on screen by its display name.
+    /// </summary>
+    public interface IScreenObject
+    {
+        string DisplayName { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ToolControlSystem.Interfaces
+{
+    public interface I_IdObject
+    {
+        int Id { get; }
+    }
+}
