@@ -1,7 +1,6 @@
 namespace ToolControlSystem.Enums
 {
     /// <summary>
-    /// **** don't change these numbers since they are hard-coded in the databases.
     /// Local types stay below PendingUpdateTypesExtensions.MIN_REMOTE_TYPE; remote request types
     /// count up from it and stay within MAX_REMOTE_TYPE.
     /// </summary>
