@@ -16,8 +16,9 @@ namespace Common
                     continue;
 
                 string value = (string)property.GetValue(obj);
-                if (value != null && value.Trim() != value)
-                    property.SetValue(obj, value.Trim());
+                string trimmed = value?.Trim();
+                if (trimmed != value)
+                    property.SetValue(obj, trimmed);
             }
         }
     }
