@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Text;
 
@@ -266,9 +265,6 @@ namespace ToolControlSystem.Wcf
 
         public void DisplayNameRefresh()
         {
-            // The assert fires in debug builds if DisplayName has never been set, even though it
-            // is overwritten on the next line.
-            Debug.Assert(DisplayName != null);
             DisplayName = EmployeeNameFormatter.FormatEmployeeName(FirstName, MiddleInitial, LastName, Title);
             OnPropertyChanged("DisplayName");
         }

@@ -93,13 +93,12 @@ namespace ToolControlSystem.Wcf
             }
             if (Certifications != null)
             {
-                // Certifications appear twice in the log, once joined with commas and once per ID
-                // with no separator, e.g. "Certifications: 3,7; Certification ID = 3Certification
-                // ID = 7; ".
+                // Certifications appear twice in the log, once joined with commas and once per ID,
+                // e.g. "Certifications: 3,7; Certification ID = 3; Certification ID = 7; ; ".
                 parmInfo.Append("Certifications: " + string.Join(",", Certifications) + "; ");
                 foreach (var certId in Certifications)
                 {
-                    parmInfo.Append(string.Format("Certification ID = {0}", certId));
+                    parmInfo.Append(string.Format("Certification ID = {0}; ", certId));
 
                 }
                 parmInfo.Append("; ");

@@ -25,7 +25,6 @@ namespace ToolControlSystem.Tests
                 Badge = "B-100",
                 Language = Languages.French,
                 TemporaryBadge = new WcfTemporaryBadge { Badge = "T-7", Expires = new DateTime(2027, 1, 31) },
-                DisplayName = "",
             };
         }
 

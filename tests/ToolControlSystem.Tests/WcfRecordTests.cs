@@ -27,7 +27,7 @@ namespace ToolControlSystem.Tests
 
             Assert.Equal("Id: 9; Id = 9; PartNumber = P-1; Description = Drill; " +
                          "MasterMaintenances: MasterToolId = 9; MaintenanceTypeId = 4; ; " +
-                         "Certifications: 3,7; Certification ID = 3Certification ID = 7; " +
+                         "Certifications: 3,7; Certification ID = 3; Certification ID = 7; ; " +
                          "KitTemplate: ParentId = 9; ChildId = 10; Quantity = 2; ; " +
                          "ToolQuantityMonitors: LocationId = 6; Minimum = 1; Maximum = 5; ; " +
                          "UserDefinedFieldIndeces: 1,2; ",
@@ -93,6 +93,7 @@ namespace ToolControlSystem.Tests
         {
             WcfBattery battery = WcfBatteryTests.ValidBattery();
             WcfEmployee employee = WcfEmployeeTests.Employee();
+            employee.DisplayNameRefresh();
             employee.PropertyChanged += (sender, e) => { };
 
             WcfBattery batteryRead = RoundTrip(battery);
