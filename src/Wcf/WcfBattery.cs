@@ -262,7 +262,7 @@ namespace ToolControlSystem.Wcf
                 invalidFields.Add(new ValidationError(Slot, ValidationErrorTypes.Invalid, FieldTypes.ManufacturingDate, ManufacturingDate.ToShortDateString()));
 
             if (LastUpdatedTime < (DateTime)SqlDateTime.MinValue)
-                invalidFields.Add(new ValidationError(Slot, ValidationErrorTypes.Invalid, FieldTypes.LastUpdated, LastUpdatedTime.ToLongTimeString()));
+                invalidFields.Add(new ValidationError(Slot, ValidationErrorTypes.Invalid, FieldTypes.LastUpdated, LastUpdatedTime.ToString()));
             
             // Slots are numbered from 1, so 0 and negative values are rejected.
             if (Slot < 1)

@@ -102,6 +102,7 @@ namespace ToolControlSystem.Tests
             Assert.Equal(new[] { FieldTypes.SerialNumber, FieldTypes.ManufacturingDate, FieldTypes.LastUpdated, FieldTypes.Slot },
                          battery.Validate().Select(error => error.Field));
             Assert.All(battery.Validate(), error => Assert.Equal(ValidationErrorTypes.Invalid, error.Type));
+            Assert.Equal(DateTime.MinValue.ToString(), battery.Validate().Single(error => error.Field == FieldTypes.LastUpdated).Value);
         }
     }
 }
