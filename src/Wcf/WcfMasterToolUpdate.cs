@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 
 using Common;
 
-using ToolControlSystem.Enums;
-
 namespace ToolControlSystem.Wcf
 {
     /// <summary>
