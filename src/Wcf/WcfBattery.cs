@@ -77,8 +77,7 @@ namespace ToolControlSystem.Wcf
 
                 // Validate trims the string properties as a side effect, so reading this display
                 // text can change SerialNumber.
-                int dataErrorCount = Validate().Count;
-                if (dataErrorCount > 0)
+                if (Validate().Count > 0)
                     return string.Format("{0} (DATA ERROR, {1}-{2})", BatteryState, 124, 1443);
 
                 return BatteryState.ToString();
@@ -122,11 +121,10 @@ namespace ToolControlSystem.Wcf
             {
                 // A null word counts as no error, so a battery awaiting status never reports a
                 // charge error.
-                int? statusWord = ChargingStatus;
-                if (statusWord == null)
+                if (ChargingStatus == null)
                     return false;
 
-                return (statusWord & 16) != 0;
+                return (ChargingStatus & 16) != 0;
             }
         }
 
@@ -140,13 +138,12 @@ namespace ToolControlSystem.Wcf
         {
             get
             {
-                int? statusWord = SafetyStatus;
-                if (statusWord == null)
+                if (SafetyStatus == null)
                     return false;
 
                 // 640 tests two bits at once (128 and 512); either one set counts as a safety
                 // error.
-                return (statusWord & 640) != 0;
+                return (SafetyStatus & 640) != 0;
             }
         }
 
