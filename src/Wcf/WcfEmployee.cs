@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Text;
 
@@ -226,7 +227,7 @@ namespace ToolControlSystem.Wcf
                 return Badge;
             if (TemporaryBadge != null)
             {
-                if (!String.IsNullOrEmpty(TemporaryBadge?.Badge))
+                if (!String.IsNullOrEmpty(TemporaryBadge.Badge))
                     return TemporaryBadge.Badge;
             }
 
@@ -332,9 +333,9 @@ namespace ToolControlSystem.Wcf
 
         #region IHotLinkListProvider methods
 
-        public System.Collections.Generic.List<HotLinkOption> GetHotLinkOptions(bool isSingleSelection)
+        public List<HotLinkOption> GetHotLinkOptions(bool isSingleSelection)
         {
-            var hotLinkOptions = new System.Collections.Generic.List<HotLinkOption>();
+            var hotLinkOptions = new List<HotLinkOption>();
 
             // A jump link is offered only when a single item is selected; otherwise the list is
             // empty.
