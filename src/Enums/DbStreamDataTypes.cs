@@ -3,6 +3,8 @@ namespace ToolControlSystem.Enums
     /// <summary>
     /// Each member has an explicit number, so new kinds should take the next free value rather than
     /// renumber the existing ones.
+    /// Numbering runs without gaps from 0 to 59; removing a member would leave a hole rather
+    /// than shift the others.
     /// </summary>
     public enum DbStreamDataTypes
     {
@@ -52,10 +54,6 @@ namespace ToolControlSystem.Enums
         Parameters = 38,
         Pockets = 39,
 
-        /// <summary>
-        /// Numbering runs without gaps from 0 to 59; removing a member would leave a hole rather
-        /// than shift the others.
-        /// </summary>
         PocketSignatures = 40,
 
         Profiles = 41,

@@ -5,6 +5,8 @@ namespace ToolControlSystem.Enums
     /// <summary>
     /// GeneralMember is excluded from localization by its attribute; every other member goes
     /// through the localized converter.
+    /// Members are numbered explicitly and contiguously; new fields take the next number after
+    /// 83.
     /// </summary>
     [TypeConverter(typeof(LocalizedEnumConverter))]
     public enum FieldTypes : int
@@ -59,10 +61,6 @@ namespace ToolControlSystem.Enums
         Overdue = 39,
         Warning = 40,
 
-        /// <summary>
-        /// Members are numbered explicitly and contiguously; new fields take the next number after
-        /// 83.
-        /// </summary>
         ArchiveImageQuality = 41,
 
         Delete = 42,

@@ -62,10 +62,10 @@ namespace ToolControlSystem.Enums
                                     // {id}= .Id
                                     //  <work-location>/Employees/<EmployeeId>/employee-verification-image.jpg
 
-        SoundFileCustom = 37,
         /// <summary>
         /// The three sound file kinds take the consecutive numbers 37 to 39.
         /// </summary>
+        SoundFileCustom = 37,
         SoundFileStatusWarning = 38,
         SoundFileVerification = 39,
 
